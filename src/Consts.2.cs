@@ -1,0 +1,7 @@
+namespace Plugin.Extension
+{
+    public static partial class Consts
+    {
+        public const string PluginName = "IxtanoPlugin";
+    }
+}
