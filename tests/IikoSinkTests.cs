@@ -19,9 +19,12 @@ public class IikoSinkTests
         logger.Error("error");
         logger.Information("info");
         logger.Debug("debug");
+        logger.Fatal(new Exception("down"), "fatal");
+        logger.Fatal("halt");
 
         Assert.Equal(
-            new[] { "ERROR failed 1,5 System.InvalidOperationException: boom", "ERROR error", "INFO info", "WARN debug" },
+            new[] { "ERROR failed 1,5 System.InvalidOperationException: boom", "ERROR error", "INFO info", "WARN debug",
+                "ERROR fatal System.Exception: down", "ERROR halt" },
             output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
     }
 }
